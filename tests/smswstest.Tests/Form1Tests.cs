@@ -83,5 +83,27 @@ namespace smswstest.Tests
                 Assert.Equal("تست", sms.Groups[3].Value);
             }
         }
+
+        [Fact]
+        public void AsyncSendButtonShowsTheIdOfTheSmsTheServiceSent()
+        {
+            // As under Application.Run, the await comes back through the form's message loop.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (Form1 form = new Form1())
+            {
+                form.Controls["mobileTxtBx"].Text = "+989122222222";
+                string before = form.Controls["resLB"].Text;
+                Click(form, "sendAsyncBtn_Click");
+                Stopwatch waited = Stopwatch.StartNew();
+                while (form.Controls["resLB"].Text == before && waited.Elapsed < TimeSpan.FromSeconds(30))
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+
+                Match sms = gateway.WaitForLine(@"^SMS (\d+) from \S.* to \+989122222222: ");
+                Assert.Equal(sms.Groups[1].Value + "\r\n", form.Controls["resLB"].Text);
+            }
+        }
     }
 }

@@ -169,7 +169,9 @@ namespace smswstest.cydavan {
         }
         
         public System.Threading.Tasks.Task<string[]> SendSMSToPortAsync(string username, string password, string telno, string[] numbers, string message, string portno) {
-            return base.Channel.SendSMSToPortAsync(username, password, telno, numbers, message, portno);
+            // Mono's WCF client has no Task-based operations (it sends SendSMSToPortAsync as an
+            // operation of its own and never completes the task), so the synchronous call runs on a task.
+            return System.Threading.Tasks.Task.Run(() => this.SendSMSToPort(username, password, telno, numbers, message, portno));
         }
         
         public string[] SendSMSToPort2(string username, string password, string telno, string numbers, string message, string portno) {
