@@ -19,32 +19,38 @@ namespace smswstest
         private void sendSMSBtn_Click(object sender, EventArgs e)
         {
             // The default constructor takes its endpoint from the application config file.
-            ServiceSoapClient sv = new ServiceSoapClient();
-            // Blocks the UI thread until the service replies; the one number is wrapped in an
-            // array.
-            string[] resArr =
-                sv.SendSMSToPort("UserName", "Pass", "Private Tel No", new string[] {mobileTxtBx.Text}, "تست", "5000");
-            if (resArr != null)
+            using (ServiceSoapClient sv = new ServiceSoapClient())
             {
-                foreach (string s in resArr)
+                // Blocks the UI thread until the service replies; the one number is wrapped in an
+                // array.
+                string[] resArr =
+                    sv.SendSMSToPort("UserName", "Pass", "Private Tel No", new string[] {mobileTxtBx.Text}, "تست", "5000");
+                if (resArr != null)
                 {
-                    resLB.Text = s +"\r\n";
+                    resLB.Text = "";
+                    foreach (string s in resArr)
+                    {
+                        resLB.Text += s +"\r\n";
+                    }
                 }
             }
         }
 
         private async void sendAsyncBtn_Click(object sender, EventArgs e)
         {
-            ServiceSoapClient sv = new ServiceSoapClient();
-            // Await resumes on the UI thread, so the label below can be set directly.
-            var res = await
-                sv.SendSMSToPortAsync("UserName", "Pass", "Private Tel No",
-                    new string[] { mobileTxtBx.Text }, "تست", "5000");
-            if (res != null)
+            using (ServiceSoapClient sv = new ServiceSoapClient())
             {
-                foreach (string s in res)
+                // Await resumes on the UI thread, so the label below can be set directly.
+                var res = await
+                    sv.SendSMSToPortAsync("UserName", "Pass", "Private Tel No",
+                        new string[] { mobileTxtBx.Text }, "تست", "5000");
+                if (res != null)
                 {
-                    resLB.Text = s + "\r\n";
+                    resLB.Text = "";
+                    foreach (string s in res)
+                    {
+                        resLB.Text += s + "\r\n";
+                    }
                 }
             }
         }
