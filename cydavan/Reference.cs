@@ -131,8 +131,7 @@ namespace smswstest.cydavan {
             }
         }
     }
-}
-namespace smswstest.cydavan {
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceSoapClient : System.ServiceModel.ClientBase<smswstest.cydavan.ServiceSoap>, smswstest.cydavan.ServiceSoap {

@@ -184,8 +184,7 @@ namespace smswstest.quaveno {
             }
         }
     }
-}
-namespace smswstest.quaveno {
+    
     [System.ServiceModel.MessageContractAttribute(WrapperName="SendWithTelNo", WrapperNamespace="http://quaveno.co.ir/ws/smsws", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
